@@ -27,6 +27,7 @@ public class FermionThemeManagementHttpApiModule : GalralinModule
 
     public override void ConfigureServices(ServiceConfigurationContext context)
     {
+        context.Services.AddSingleton<IFermionThemeSettingsAppService, FermionThemeSettingsAppService>();
         Configure<GalralinLocalizationOptions>(options =>
         {
             // Adding the shared UI resource as a base type lets theme texts fall back to its

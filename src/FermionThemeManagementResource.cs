@@ -1,0 +1,3 @@
+namespace Ixtetor.Galralin.FermionTheme.Management.Localization;
+
+public class FermionThemeManagementResource;
